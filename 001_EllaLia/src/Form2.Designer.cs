@@ -17,6 +17,7 @@ namespace EllaLia
         {
             this.button1 = new System.Windows.Forms.Button();
             this.button2 = new System.Windows.Forms.Button();
+            this.ButtonEArchive = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // button1
@@ -39,11 +40,22 @@ namespace EllaLia
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
+            // ButtonEArchive
+            // 
+            this.ButtonEArchive.Location = new System.Drawing.Point(34, 155);
+            this.ButtonEArchive.Name = "ButtonEArchive";
+            this.ButtonEArchive.Size = new System.Drawing.Size(216, 57);
+            this.ButtonEArchive.TabIndex = 2;
+            this.ButtonEArchive.Text = "E-Arşiv";
+            this.ButtonEArchive.UseVisualStyleBackColor = true;
+            this.ButtonEArchive.Click += new System.EventHandler(this.ButtonEArchive_Click);
+            // 
             // Form2
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(271, 173);
+            this.ClientSize = new System.Drawing.Size(271, 236);
+            this.Controls.Add(this.ButtonEArchive);
             this.Controls.Add(this.button2);
             this.Controls.Add(this.button1);
             this.Name = "Form2";
@@ -54,5 +66,6 @@ namespace EllaLia
 
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button ButtonEArchive;
     }
 }
