@@ -1,0 +1,34 @@
+<?xml version="1.0" encoding="UTF-8"?>
+<!-- The view attached to each e-archive invoice that Form1 writes: the invoice as a plain HTML page. -->
+<xsl:stylesheet version="1.0" xmlns:xsl="http://www.w3.org/1999/XSL/Transform"
+    xmlns:inv="urn:oasis:names:specification:ubl:schema:xsd:Invoice-2"
+    xmlns:cac="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2"
+    xmlns:cbc="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2"
+    exclude-result-prefixes="inv cac cbc">
+  <xsl:output method="html" encoding="UTF-8" indent="yes"/>
+  <xsl:template match="/inv:Invoice">
+    <html>
+      <head><title>e-Arşiv Fatura <xsl:value-of select="cbc:ID"/></title></head>
+      <body>
+        <h1>e-Arşiv Fatura</h1>
+        <p>Fatura No: <xsl:value-of select="cbc:ID"/> - Tarih: <xsl:value-of select="cbc:IssueDate"/> - ETTN: <xsl:value-of select="cbc:UUID"/></p>
+        <p>Satıcı: <xsl:value-of select="cac:AccountingSupplierParty/cac:Party/cac:PartyName/cbc:Name"/></p>
+        <p>Alıcı: <xsl:value-of select="cac:AccountingCustomerParty/cac:Party/cac:PartyName/cbc:Name"/></p>
+        <table border="1">
+          <tr><th>Sıra</th><th>Mal/Hizmet</th><th>Miktar</th><th>Birim Fiyat</th><th>Tutar</th></tr>
+          <xsl:for-each select="cac:InvoiceLine">
+            <tr>
+              <td><xsl:value-of select="cbc:ID"/></td>
+              <td><xsl:value-of select="cac:Item/cbc:Name"/></td>
+              <td><xsl:value-of select="cbc:InvoicedQuantity"/></td>
+              <td><xsl:value-of select="cac:Price/cbc:PriceAmount"/></td>
+              <td><xsl:value-of select="cbc:LineExtensionAmount"/></td>
+            </tr>
+          </xsl:for-each>
+        </table>
+        <xsl:for-each select="cbc:Note"><p><xsl:value-of select="."/></p></xsl:for-each>
+        <p>Ödenecek Tutar: <xsl:value-of select="cac:LegalMonetaryTotal/cbc:PayableAmount"/><xsl:text> </xsl:text><xsl:value-of select="cbc:DocumentCurrencyCode"/></p>
+      </body>
+    </html>
+  </xsl:template>
+</xsl:stylesheet>

@@ -1,0 +1,21 @@
+<?xml version="1.0" encoding="UTF-8"?>
+<!-- e-Defter yevmiye defteri schematron as XSLT 1.0, in its plainest working form, with the signature rule. The
+     result is an <Errors> root with one <Error> per broken rule. -->
+<xsl:stylesheet version="1.0" xmlns:xsl="http://www.w3.org/1999/XSL/Transform"
+    xmlns:ds="http://www.w3.org/2000/09/xmldsig#">
+  <xsl:output method="xml" encoding="UTF-8" indent="yes"/>
+
+  <xsl:template match="/">
+    <Errors>
+      <xsl:if test="local-name(*) != 'defter'">
+        <Error>Belgenin kök elemanı defter olmalıdır.</Error>
+      </xsl:if>
+      <xsl:if test="not(//*[local-name() = 'entryHeader']) or //*[local-name() = 'entryHeader'][not(*[local-name() = 'entryNumberCounter'])]">
+        <Error>Yevmiye defterinde en az bir entryHeader bulunmalı ve her entryHeader bir entryNumberCounter taşımalıdır.</Error>
+      </xsl:if>
+      <xsl:if test="not(/*/ds:Signature)">
+        <Error>Belgede ds:Signature elemanı bulunmalıdır.</Error>
+      </xsl:if>
+    </Errors>
+  </xsl:template>
+</xsl:stylesheet>
