@@ -471,7 +471,7 @@ namespace EllaLia
                 }
             }
 
-            TorbeTecEntities1 localDB = new TorbeTecEntities1();
+            TorbeTecEntities localDB = new TorbeTecEntities();
             // All rows of Lists and all sale invoices for AccountID 10009 are loaded into memory
             // once, so the per-row lookups below run without further queries.
             var localIncs = localDB.Lists.ToList();
