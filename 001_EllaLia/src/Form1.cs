@@ -200,9 +200,9 @@ namespace EllaLia
 
                     // Serialized again so that validation sees the converted despatch dates, not
                     // the source text.
-                    build = serializer.SerializeFromUBLInvoice(invoice);
+                    var converted = serializer.SerializeFromUBLInvoice(invoice);
 
-                    var result = validator.ValidateSCHForUBLInvoiceContent(build);
+                    var result = validator.ValidateSCHForUBLInvoiceContent(converted);
 
                     if (!result.IsValid)
                     {
