@@ -77,6 +77,7 @@ namespace EllaLia.Tests
 
             var company = serializer.DeserializeFromContent(File.ReadAllText(Path.Combine(output, "EArchive", "IRA2020000000009.xml")));
             Assert.Null(company.AccountingCustomerParty.Party.Person);
+            Assert.Null(company.PaymentMeans);
             Assert.Equal("12:30:00", company.IssueTime);
 
             Assert.Equal(File.ReadAllText(Deployment.Data("Invoices.xml")).Split(new[] { "</Invoice>" }, StringSplitOptions.None)[3] + "</Invoice>",

@@ -55,8 +55,11 @@ namespace Briravan.Core.Library.UBL.Model
         public SupplierParty AccountingSupplierParty { get; set; }
         [XmlElement(Namespace = UBLNamespaces.Cac)]
         public CustomerParty AccountingCustomerParty { get; set; }
+        /// <summary>
+        /// An array, so that it stays null when the invoice has no payment means.
+        /// </summary>
         [XmlElement("PaymentMeans", Namespace = UBLNamespaces.Cac)]
-        public List<PaymentMeans> PaymentMeans { get; set; }
+        public PaymentMeans[] PaymentMeans { get; set; }
         [XmlElement("AllowanceCharge", Namespace = UBLNamespaces.Cac)]
         public List<AllowanceCharge> AllowanceCharges { get; set; }
         [XmlElement(Namespace = UBLNamespaces.Cac)]
