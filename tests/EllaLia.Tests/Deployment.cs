@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using Xunit;
@@ -45,7 +44,7 @@ namespace EllaLia.Tests
                     Directory.CreateDirectory(Path.GetDirectoryName(target));
                     File.Copy(file, target, true);
                     if (relative.Contains("EBook"))
-                        Process.Start(new ProcessStartInfo("cp", "\"" + file + "\" \"D:\\BRIRAVAN\\Core\\" + relative.Replace('/', '\\') + "\"") { UseShellExecute = false }).WaitForExit();
+                        StandIns.Start("cp", file, @"D:\BRIRAVAN\Core\" + relative.Replace('/', '\\')).WaitForExit();
                 }
             }
         }

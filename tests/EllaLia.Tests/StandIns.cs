@@ -51,7 +51,7 @@ namespace EllaLia.Tests
             Directory.Delete(Folder, true);
         }
 
-        private static Process Start(string file, params string[] arguments)
+        internal static Process Start(string file, params string[] arguments)
         {
             return Process.Start(new ProcessStartInfo(file, string.Join(" ", arguments.Select(x => "\"" + x.Replace("\"", "\\\"") + "\"")))
             {
