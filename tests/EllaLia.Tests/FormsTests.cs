@@ -22,6 +22,7 @@ namespace EllaLia.Tests
             this.standIns = standIns;
             folder = Directory.CreateDirectory(Path.Combine(standIns.Folder, Guid.NewGuid().ToString())).FullName;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
+            WindowsFormsSynchronizationContext.AutoInstall = false; // as Program.Main
             standIns.Sql("BRIRAVANGlobal", "DELETE FROM EBook_Book; DELETE FROM EInvoice_SaleInvoice; DELETE FROM EArchive_Invoice;");
             standIns.Sql("TorbeTec", "DELETE FROM List;");
         }
