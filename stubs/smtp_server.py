@@ -34,7 +34,8 @@ def tls_context():
 
 def authenticate(server, session, envelope, mechanism, auth_data):
     ok = isinstance(auth_data, LoginPassword) and auth_data.login == user and auth_data.password == password
-    return AuthResult(success=ok)
+    # A failed login is left unhandled, so aiosmtpd answers it with its 535 reply.
+    return AuthResult(success=ok, handled=ok)
 
 
 class SaveMail:
