@@ -6,6 +6,8 @@ namespace Briravan.Core.Library.UBL.Util
     using System.IO;
     using System.Linq;
     using System.Text;
+    using System.Xml;
+    using System.Xml.Resolvers;
 
     public partial class Tool
     {
@@ -78,13 +80,18 @@ namespace Briravan.Core.Library.UBL.Util
             try
             {
                 xsltContent = xsltContent.Replace("childtagid=\"taxtable\"", "");
-                XsltExecutable executable = new Processor().NewXsltCompiler().Compile(GenerateStreamFromString(xsltContent));
+                // The stylesheet may come from a received invoice, so it may load no other file or
+                // document, neither while it is compiled nor while it runs.
+                XsltCompiler compiler = new Processor().NewXsltCompiler();
+                compiler.XmlResolver = new XmlPreloadedResolver(XmlKnownDtds.None);
+                XsltExecutable executable = compiler.Compile(GenerateStreamFromString(xsltContent));
                 MemoryStream destination = new MemoryStream();
                 Serializer serializer = new Serializer();
                 serializer.SetOutputStream(destination);
                 using (Stream stream = GenerateStreamFromString(invoiceXmlContent))
                 {
                     XsltTransformer transformer = executable.Load();
+                    transformer.InputXmlResolver = compiler.XmlResolver;
                     transformer.SetInputStream(stream, new Uri("C:/"));
                     transformer.Run(serializer);
                 }
@@ -93,7 +100,7 @@ namespace Briravan.Core.Library.UBL.Util
             catch (Exception)
             {
 
-                xsltContent = System.IO.File.ReadAllText("D:\\BRIRAVAN\\Core\\XSLT\\BRIRAVAN_eInvoice_Base.xslt");
+                xsltContent = Encoding.UTF8.GetString(Convert.FromBase64String(eInvoiceBaseContent));
                 XsltExecutable executable = new Processor().NewXsltCompiler().Compile(GenerateStreamFromString(xsltContent));
                 MemoryStream destination = new MemoryStream();
                 Serializer serializer = new Serializer();
@@ -112,13 +119,18 @@ namespace Briravan.Core.Library.UBL.Util
             try
             {
                 xsltContent = xsltContent.Replace("childtagid=\"taxtable\"", "");
-                XsltExecutable executable = new Processor().NewXsltCompiler().Compile(GenerateStreamFromString(xsltContent));
+                // The stylesheet may come from a received invoice, so it may load no other file or
+                // document, neither while it is compiled nor while it runs.
+                XsltCompiler compiler = new Processor().NewXsltCompiler();
+                compiler.XmlResolver = new XmlPreloadedResolver(XmlKnownDtds.None);
+                XsltExecutable executable = compiler.Compile(GenerateStreamFromString(xsltContent));
                 MemoryStream destination = new MemoryStream();
                 Serializer serializer = new Serializer();
                 serializer.SetOutputStream(destination);
                 using (Stream stream = GenerateStreamFromString(invoiceXmlContent))
                 {
                     XsltTransformer transformer = executable.Load();
+                    transformer.InputXmlResolver = compiler.XmlResolver;
                     transformer.SetInputStream(stream, new Uri("C:/"));
                     transformer.Run(serializer);
                 }

@@ -19,12 +19,17 @@ namespace Saxon.Api
 
     public class XsltCompiler
     {
+        /// <summary>
+        /// Resolves xsl:import and xsl:include while compiling; by default any URI is read.
+        /// </summary>
+        public XmlResolver XmlResolver { get; set; } = new XmlUrlResolver();
+
         public XsltExecutable Compile(Stream stylesheet)
         {
             var transform = new XslCompiledTransform();
             using (var reader = XmlReader.Create(stylesheet))
             {
-                transform.Load(reader);
+                transform.Load(reader, XsltSettings.Default, XmlResolver);
             }
             return new XsltExecutable(transform);
         }
@@ -50,6 +55,12 @@ namespace Saxon.Api
         private readonly XslCompiledTransform transform;
         private Stream input;
 
+        /// <summary>
+        /// Handed on to the transformation for the documents that the stylesheet asks for while it
+        /// runs (XsltSettings.Default keeps document() off here, as the stylesheets need none).
+        /// </summary>
+        public XmlResolver InputXmlResolver { get; set; } = new XmlUrlResolver();
+
         internal XsltTransformer(XslCompiledTransform transform)
         {
             this.transform = transform;
@@ -72,7 +83,7 @@ namespace Saxon.Api
             using (var reader = XmlReader.Create(input, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore }))
             using (var writer = XmlWriter.Create(destination.OutputStream, settings))
             {
-                transform.Transform(reader, writer);
+                transform.Transform(reader, null, writer, InputXmlResolver);
             }
         }
     }

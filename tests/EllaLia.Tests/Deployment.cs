@@ -35,17 +35,14 @@ namespace EllaLia.Tests
         /// </summary>
         public static void LayOutCoreFolder()
         {
-            foreach (var folder in new[] { "Schematron", "XSLT" })
+            foreach (var file in Directory.GetFiles(Path.Combine(BaseDirectory, "Schematron"), "*", SearchOption.AllDirectories))
             {
-                foreach (var file in Directory.GetFiles(Path.Combine(BaseDirectory, folder), "*", SearchOption.AllDirectories))
-                {
-                    var relative = folder + file.Substring(Path.Combine(BaseDirectory, folder).Length);
-                    var target = Path.Combine(Environment.CurrentDirectory, "D:", "BRIRAVAN", "Core", relative.TrimStart('/'));
-                    Directory.CreateDirectory(Path.GetDirectoryName(target));
-                    File.Copy(file, target, true);
-                    if (relative.Contains("EBook"))
-                        StandIns.Start("cp", file, @"D:\BRIRAVAN\Core\" + relative.Replace('/', '\\')).WaitForExit();
-                }
+                var relative = file.Substring(BaseDirectory.Length).TrimStart('/');
+                var target = Path.Combine(Environment.CurrentDirectory, "D:", "BRIRAVAN", "Core", relative);
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target, true);
+                if (relative.Contains("EBook"))
+                    StandIns.Start("cp", file, @"D:\BRIRAVAN\Core\" + relative.Replace('/', '\\')).WaitForExit();
             }
         }
     }

@@ -72,7 +72,7 @@ namespace EllaLia.Tests
         [Fact]
         public void XSLT_v1_Transform_FallsBackToTheBaseXsltWhenTheGivenOneIsBroken()
         {
-            Deployment.LayOutCoreFolder();
+            // No D:\BRIRAVAN\Core\XSLT folder is laid out: the fallback is the view shipped beside the library.
             var xml = Deployment.Invoices()[1];
 
             Assert.Contains("<h1>e-Fatura</h1>", Tool.XSLT_v1_Transform(xml, "<xsl:stylesheet"));
