@@ -160,12 +160,14 @@ namespace EllaLia
             int increase = 0;
             int increaseArchive = 0;
 
-            // "IRM2020000000042".Substring(7) gives 42. If there is no row, or the first parse
-            // throws, the rest of the block is skipped and the counter keeps its 0.
+            // "IRM2020000000042".Substring(7) gives 42. A counter with no row keeps its 0. If the
+            // first parse throws, the rest of the block is skipped and the counter keeps its 0.
             try
             {
-                increase = int.Parse(lastInvoice.InvoiceNumber.Substring(7));
-                increaseArchive = int.Parse(lastArchiveNumber.Substring(7));
+                if (lastInvoice != null)
+                    increase = int.Parse(lastInvoice.InvoiceNumber.Substring(7));
+                if (lastArchiveNumber != null)
+                    increaseArchive = int.Parse(lastArchiveNumber.Substring(7));
             }
             catch (Exception)
             {
@@ -182,6 +184,7 @@ namespace EllaLia
                 var build = s.Substring(0, s.IndexOf("</Invoice>") + "</Invoice>".Length);
 
                 UBLInvoice invoice = null;
+                string old = null;
                 try
                 {
                     invoice = serializer.DeserializeFromContent(build);
@@ -216,13 +219,11 @@ namespace EllaLia
                     // produced.
                     invoice.Signatures = null;
 
-                    if (invoice.PaymentMeans != null)
+                    if (invoice.PaymentMeans?.FirstOrDefault()?.PayeeFinancialAccount != null)
                     {
                         invoice.PaymentMeans.First().PayeeFinancialAccount.ID = new IDType() { Id = "TR00 0000 0000 0000 0000 0000 00" };
                         invoice.PaymentMeans.First().PayeeFinancialAccount.PaymentNote = "AKBANK T.A.Ş.";
                     }
-
-                    invoice.DocumentCurrencyCode.Name = "TRY";
 
                     if (invoice.Notes == null)
                     {
@@ -252,7 +253,7 @@ namespace EllaLia
 
                         if(invoice.PricingExchangeRate != null && invoice.PricingExchangeRate.CalculationRate > 0)
                         {
-                            if(!invoice.Notes.Any(x=>x.Contains("KUR")))
+                            if(!invoice.Notes.Any(x=>x != null && x.Contains("KUR")))
                             {
                                 col = 1;
                                 // The exchange-rate note is added only when no note already
@@ -265,9 +266,9 @@ namespace EllaLia
                         invoice.Notes.Insert(col, "YALNIZ : " + invoice.LegalMonetaryTotal.PayableAmount.Value.YaziyaCevir().Replace("TL", invoice.DocumentCurrencyCode.Name).Replace("Kr.", "Sent."));
                     }
 
-                    // Source number is kept for the mapping row, because invoice.ID is replaced
-                    // below.
-                    var old = invoice.ID;
+                    // Source number is kept for the mapping row and the error file, because
+                    // invoice.ID is replaced below.
+                    old = invoice.ID;
 
                     // A buyer found in the provider's customer list gets an e-invoice. Everyone
                     // else gets an e-archive invoice.
@@ -278,11 +279,10 @@ namespace EllaLia
                         invoice.AccountingCustomerParty.Party.PartyName.Name = globalCustomerList.FirstOrDefault(x => x.RegisterNumber == registerNumber.ID.Id).Title;
                         invoice.AccountingCustomerParty.Party.PartyName.Name = invoice.AccountingCustomerParty.Party.PartyName.Name.Replace("&amp;", "&");
 
-                        increase++;
-
-                        // The counter is raised before use. For example, 42 becomes
+                        // The next number is used, and the counter is raised once the invoice is
+                        // written, so a failing invoice leaves no gap. For example, 41 gives
                         // "IRM2020000000042".
-                        invoice.ID = "IRM2020" + increase.ToString().PadLeft(9, '0');
+                        invoice.ID = "IRM2020" + (increase + 1).ToString().PadLeft(9, '0');
 
                         if (invoice.AdditionalDocumentReferences == null)
                         {
@@ -316,7 +316,7 @@ namespace EllaLia
                             // Any line note containing "2019" clears that line's whole note list.
                             // The running foreach is unaffected because it still holds the
                             // original list.
-                            foreach(var resultNote in item.Note)
+                            foreach(var resultNote in item.Note ?? new List<string>())
                             {
                                 if(resultNote.Contains("2019"))
                                 {
@@ -328,6 +328,7 @@ namespace EllaLia
                         var xmlSigned = serializer.SerializeFromUBLInvoice(invoice);
 
                         File.WriteAllText(textBox2.Text + "\\Output\\Success\\" + invoice.ID + ".xml", xmlSigned);
+                        increase++;
 
                         countSuccess++;
 
@@ -373,10 +374,9 @@ namespace EllaLia
                             invoice.AccountingCustomerParty.Party.Person.FamilyName = family;
                         }
 
-                        increaseArchive++;                       
-
-                        // Separate counter and prefix: 7 becomes "IRA2020000000007".
-                        invoice.ID = "IRA2020" + increaseArchive.ToString().PadLeft(9, '0');
+                        // Separate counter and prefix, raised the same way: 6 gives
+                        // "IRA2020000000007".
+                        invoice.ID = "IRA2020" + (increaseArchive + 1).ToString().PadLeft(9, '0');
                         
                         if (invoice.AdditionalDocumentReferences == null)
                         {
@@ -414,7 +414,7 @@ namespace EllaLia
 
                         foreach (var item in invoice.InvoiceLines)
                         {
-                            foreach (var resultNote in item.Note)
+                            foreach (var resultNote in item.Note ?? new List<string>())
                             {
                                 if (resultNote.Contains("2019"))
                                 {
@@ -428,6 +428,7 @@ namespace EllaLia
                         var xmlSigned = serializer.SerializeFromUBLInvoice(invoice);
                         
                         File.WriteAllText(textBox2.Text + "\\Output\\EArchive\\" + invoice.ID + ".xml", xmlSigned);
+                        increaseArchive++;
                         labelEArchive.Text = "E-Arşiv  : " + countMukellefDegil.ToString();
 
                         context.Lists.Add(new List()
@@ -448,10 +449,10 @@ namespace EllaLia
                     File.WriteAllText(Application.StartupPath + "\\error.log", exc.Message + Environment.NewLine + exc.StackTrace);
 
                     countError++;
-                    // Named after the invoice ID if deserialization succeeded. That ID may already
-                    // be the new number, and that number's counter is not rolled back. If
+                    // Named after the source invoice ID if deserialization succeeded, also when a new
+                    // number was already given, as that number goes to the next invoice. If
                     // deserialization failed, a GUID is used.
-                    File.WriteAllText(textBox2.Text + "\\Output\\Error\\Hata\\" + ((invoice != null) ? invoice.ID : Guid.NewGuid().ToString()) + ".xml", build);
+                    File.WriteAllText(textBox2.Text + "\\Output\\Error\\Hata\\" + ((invoice != null) ? (old ?? invoice.ID) : Guid.NewGuid().ToString()) + ".xml", build);
                     error.Text = "Hatalı : " + countError.ToString();
                 }
 

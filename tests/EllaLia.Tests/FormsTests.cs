@@ -80,6 +80,8 @@ namespace EllaLia.Tests
             Assert.Null(company.AccountingCustomerParty.Party.Person);
             Assert.Null(company.PaymentMeans);
             Assert.Equal("12:30:00", company.IssueTime);
+            Assert.Equal("USD", company.DocumentCurrencyCode.Name);
+            Assert.Equal(new[] { "KUR : 7,25 TL", "YALNIZ : BİNBEŞYÜZYİRMİBİR USD SIFIR Sent.", "Sipariş No: SP-103" }, company.Notes);
 
             Assert.Equal(File.ReadAllText(Deployment.Data("Invoices.xml")).Split(new[] { "</Invoice>" }, StringSplitOptions.None)[3] + "</Invoice>",
                 File.ReadAllText(Path.Combine(output, "Error", "Hata", "KYN2020000000104.xml")));
@@ -103,6 +105,34 @@ namespace EllaLia.Tests
             Assert.True(File.Exists(Path.Combine(folder, "Output", "Success", "IRM2020000000001.xml")));
             Assert.Equal(new[] { "IRA2020000000001.xml", "IRA2020000000002.xml" },
                 Directory.GetFiles(Path.Combine(folder, "Output", "EArchive")).Select(Path.GetFileName).OrderBy(x => x));
+        }
+
+        [Fact]
+        public void Form1_NumbersWithoutGapsAndEachCounterFromItsOwnLastRow()
+        {
+            standIns.Sql("BRIRAVANGlobal", "INSERT INTO EArchive_Invoice (AccountId, InvoiceNumber) VALUES (10009, 'IRA2020000000007');");
+            // The company's invoice brings a document reference of its own, so only the person's needs the e-archive view.
+            var input = Path.Combine(folder, "Invoices.xml");
+            File.WriteAllText(input, File.ReadAllText(Deployment.Data("Invoices.xml")).Replace("<cbc:DocumentCurrencyCode>USD</cbc:DocumentCurrencyCode>",
+                "<cbc:DocumentCurrencyCode>USD</cbc:DocumentCurrencyCode><cac:AdditionalDocumentReference><cbc:ID>EK-1</cbc:ID><cbc:IssueDate>2020-03-06</cbc:IssueDate></cac:AdditionalDocumentReference>"));
+            var view = Path.Combine(Application.StartupPath, "11_TorbeTec_eArchive.xslt");
+            File.Move(view, view + ".away");
+            try
+            {
+                using (var form = new Form1())
+                {
+                    FormDriver.Click(form, "button2", input, folder);
+                }
+            }
+            finally
+            {
+                File.Move(view + ".away", view);
+            }
+
+            var output = Path.Combine(folder, "Output");
+            Assert.True(File.Exists(Path.Combine(output, "Success", "IRM2020000000001.xml")));
+            Assert.True(File.Exists(Path.Combine(output, "Error", "Hata", "KYN2020000000102.xml")));
+            Assert.Equal(new[] { "IRA2020000000008.xml" }, Directory.GetFiles(Path.Combine(output, "EArchive")).Select(Path.GetFileName));
         }
 
         [Fact]
