@@ -55,19 +55,26 @@ namespace Briravan.Core.Library.XSLTSchematron
             // parsing.
             var arguments = "-cp " + QuoteArgument(saxonPath) + " net.sf.saxon.Transform " + QuoteArgument("-xsl:" + sch) + " " + QuoteArgument("-s:" + sourceXml) + " -opt:10 " + QuoteArgument("-o:" + outputPath) + " -dtd:off";
 
-            Process process = new Process();
-            ProcessStartInfo startInfo = new ProcessStartInfo();
-            startInfo.WindowStyle = ProcessWindowStyle.Hidden;
-            startInfo.FileName = @"java";
-            startInfo.Arguments = arguments;
-            process.StartInfo = startInfo;
-            process.Start();
-            // Waits up to 15,000,000 ms, about 4.17 hours. The return value is not checked, so if
-            // the wait times out the output file is still read.
-            process.WaitForExit(15000000); //4,1666666583333 Saat
+            // An output file left by an earlier run is removed first, so that only this run's
+            // output is read below.
+            if (File.Exists(outputPath))
+                File.Delete(outputPath);
 
-            // Throws if Java did not write outputPath, and may parse a stale file left by an
-            // earlier run.
+            using (Process process = new Process())
+            {
+                ProcessStartInfo startInfo = new ProcessStartInfo();
+                startInfo.WindowStyle = ProcessWindowStyle.Hidden;
+                startInfo.FileName = @"java";
+                startInfo.Arguments = arguments;
+                process.StartInfo = startInfo;
+                process.Start();
+                // Waits up to 15,000,000 ms, about 4.17 hours. A run that takes longer is stopped,
+                // and the output it leaves, if any, is incomplete.
+                if (!process.WaitForExit(15000000)) //4,1666666583333 Saat
+                    process.Kill();
+            }
+
+            // Throws if Java did not write outputPath, or wrote it only in part.
             var resultXml = XDocument.Parse(File.ReadAllText(outputPath));
             var errors = resultXml.Elements("Errors").Elements("Error");
             foreach (var error in errors)

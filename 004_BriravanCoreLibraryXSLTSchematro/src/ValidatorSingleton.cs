@@ -12,7 +12,8 @@ namespace Briravan.Core.Library.XSLTSchematron
 
     /// <summary>
     /// Holds one shared processor, compiled executable and schema set in statics for every caller.
-    /// Only the first Create call decides what gets compiled.
+    /// Each Create call compiles its rule set unless that one is compiled already, so the validator
+    /// uses the rule set of the latest Create call.
     /// </summary>
     public class ValidatorSingleton
     {
@@ -29,12 +30,13 @@ namespace Briravan.Core.Library.XSLTSchematron
         private static Processor processor;
         private static XsltCompiler compiler;
         private static XsltExecutable executable;
+        private static string executablePath;
         private static XmlReaderSettings settings;
 
 
         /// <summary>
-        /// The paths only take effect on the first call. Later calls return the cached state even
-        /// if different paths are passed.
+        /// The XSD path only takes effect on the first call; later calls keep the schemas loaded
+        /// then.
         /// </summary>
         public static ValidatorSingleton CreateEInvoiceValidator(
             string xsltSchFilePath = @"D:\BRIRAVAN\Core\Schematron\EInvoice\XSL\UBL-TR_Main_Schematron.xsl",
@@ -46,10 +48,12 @@ namespace Briravan.Core.Library.XSLTSchematron
                 processor = new Processor();
             if (compiler == null)
                 compiler = processor.NewXsltCompiler();
-            // If an e-book rule set was compiled first, it stays cached and will later be used for
-            // invoice validation.
-            if (executable == null)
+            // An e-book rule set compiled by an earlier call is replaced by the invoice rule set.
+            if (executable == null || executablePath != xsltSchFilePath)
+            {
                 executable = compiler.Compile(Util.GenerateStreamFromString(File.ReadAllText(xsltSchFilePath)));
+                executablePath = xsltSchFilePath;
+            }
 
             if (settings == null)
             {
@@ -96,10 +100,13 @@ namespace Briravan.Core.Library.XSLTSchematron
                 processor = new Processor();
             if (compiler == null)
                 compiler = processor.NewXsltCompiler();
-            // The choice of type and signature variant is ignored once any executable is cached,
-            // so switching book types needs a fresh process.
-            if (executable == null)
+            // A rule set compiled by an earlier call for another type, signature variant or the
+            // invoice is replaced by the one asked for.
+            if (executable == null || executablePath != sch)
+            {
                 executable = compiler.Compile(Util.GenerateStreamFromString(File.ReadAllText(sch)));
+                executablePath = sch;
+            }
             return validator;
         }
 

@@ -76,6 +76,10 @@ namespace EllaLia.Tests
             var ebook = ValidatorSingleton.CreateEBookValidator(ValidatorSingleton.BookSchType.Journal, true);
             Assert.True(ebook.ValidateSCHForEBookContent(string.Format(Journal, Signature)).IsValid);
             Assert.Equal("Belgede ds:Signature elemanı bulunmalıdır.", ebook.ValidateSCHForEBookContent(string.Format(Journal, "")).ErrorList.Single());
+
+            // A later Create call in the same process gets the rule set it asks for.
+            Assert.True(ValidatorSingleton.CreateEBookValidator(ValidatorSingleton.BookSchType.Journal, false).ValidateSCHForEBookContent(string.Format(Journal, "")).IsValid);
+            Assert.True(ValidatorSingleton.CreateEInvoiceValidator().ValidateSCHForUBLInvoiceContent(invoices[0]).IsValid);
             ResetSingleton();
         }
 
@@ -90,9 +94,13 @@ namespace EllaLia.Tests
             Assert.True(cmd.ValidateEBook(ValidatorCmd.BookSchType.Journal, false, Path.Combine(folder, "good.xml"), Path.Combine(folder, "good.out"), "/usr/share/java/Saxon-HE.jar").IsValid);
             var bad = cmd.ValidateEBook(ValidatorCmd.BookSchType.Journal, false, Path.Combine(folder, "bad.xml"), Path.Combine(folder, "bad.out"), "/usr/share/java/Saxon-HE.jar");
             Assert.StartsWith("Yevmiye defterinde", bad.ErrorList.Single());
+
+            // A book java can't read leaves no output, so the earlier run's output must not be taken for it.
+            File.WriteAllText(Path.Combine(folder, "broken.xml"), "<defter xmlns=\"http://www.edefter.gov.tr\">");
+            Assert.Throws<FileNotFoundException>(() => cmd.ValidateEBook(ValidatorCmd.BookSchType.Journal, false, Path.Combine(folder, "broken.xml"), Path.Combine(folder, "good.out"), "/usr/share/java/Saxon-HE.jar"));
         }
 
-        /// <summary>ValidatorSingleton keeps its first rule set for the process; a new one starts over.</summary>
+        /// <summary>ValidatorSingleton keeps its rule set and schemas in statics for the process; this starts over.</summary>
         internal static void ResetSingleton()
         {
             foreach (var field in typeof(ValidatorSingleton).GetFields(BindingFlags.NonPublic | BindingFlags.Static))
