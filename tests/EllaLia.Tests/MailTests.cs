@@ -38,6 +38,7 @@ namespace EllaLia.Tests
             Assert.Contains("<b>Faturalar ektedir</b>", mail);
             Assert.Contains("ek.txt", mail);
             Assert.Contains(Convert.ToBase64String(Encoding.UTF8.GetBytes("fatura listesi")), mail);
+            File.WriteAllText(attachment, "yeni liste"); // the attachment is closed again
         }
     }
 }

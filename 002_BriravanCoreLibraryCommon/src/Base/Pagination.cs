@@ -42,7 +42,7 @@ namespace Briravan.Core.Library.Common.Base
 
                     // An out-of-range page falls back to page 1 instead of throwing. The local is
                     // reset too, so Text matches.
-                    if (activePage > PageCount)
+                    if (activePage > PageCount || activePage < 1)
                     {
                         ActivePage = 1;
                         activePage = 1;

@@ -31,9 +31,16 @@ namespace Briravan.Core.Library.Common.Util
             }
 
             msg.IsBodyHtml = true;
-            SmtpClient client = new SmtpClient();
-            client.EnableSsl = true;
-            client.Send(msg);
+            // Disposing the message and its attachments closes the attachment files (Mono's
+            // MailMessage leaves them to the collection), and disposing the client ends its
+            // connection, whether sending succeeds or throws.
+            using (msg)
+            using (msg.Attachments)
+            using (SmtpClient client = new SmtpClient())
+            {
+                client.EnableSsl = true;
+                client.Send(msg);
+            }
         }
     }
 }
