@@ -19,5 +19,5 @@ for _ in $(seq 60); do
   kill -0 $pid 2> /dev/null || { cat "$D/mysqld.log" >&2; exit 1; }
   sleep 0.5
 done
-mariadb --no-defaults --socket="$D/mysqld.sock" -uroot < "$here/../001_EllaLia/Database/Schema.sql"
+mariadb --no-defaults --socket="$D/mysqld.sock" -uroot < "$here/../EllaLia/Database/Schema.sql"
 echo $pid

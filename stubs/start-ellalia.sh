@@ -10,4 +10,4 @@ service=$!
 trap 'kill $db $service 2> /dev/null' EXIT INT TERM
 display=
 [ -n "${DISPLAY:-}" ] || display="xvfb-run -a"
-MONO_IOMAP=all LANG=tr_TR.UTF-8 $display mono "$here/../001_EllaLia/bin/Debug/net48/EllaLia.exe"
+MONO_IOMAP=all LANG=tr_TR.UTF-8 $display mono "$here/../EllaLia/bin/Debug/net48/EllaLia.exe"
