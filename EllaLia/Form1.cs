@@ -111,13 +111,13 @@ namespace EllaLia
 
             var globalCustomerList = transferClient.GetAllCustomerByList(token);
 
-            string s = File.ReadAllText(textBox1.Text, System.Text.Encoding.UTF8);
+            string content = File.ReadAllText(textBox1.Text, System.Text.Encoding.UTF8);
 
             // Drops everything before the first invoice, such as the wrapper's opening tag.
-            s = s.Substring(s.IndexOf("<Invoice xmlns"));
+            content = content.Substring(content.IndexOf("<Invoice xmlns"));
             // Removes the closing wrapper by length (11 characters), so the file must end exactly
             // with "</Invoices>" and have nothing after it.
-            s = s.Substring(0, s.Length - "</Invoices>".Length);
+            content = content.Substring(0, content.Length - "</Invoices>".Length);
 
             if (!Directory.Exists(textBox2.Text + "\\Output"))
             {
@@ -157,17 +157,17 @@ namespace EllaLia
 
             var context = new TorbeTecEntities();
 
-            int increase = 0;
-            int increaseArchive = 0;
+            int invoiceCounter = 0;
+            int archiveCounter = 0;
 
             // "IRM2020000000042".Substring(7) gives 42. A counter with no row keeps its 0. If the
             // first parse throws, the rest of the block is skipped and the counter keeps its 0.
             try
             {
                 if (lastInvoice != null)
-                    increase = int.Parse(lastInvoice.InvoiceNumber.Substring(7));
+                    invoiceCounter = int.Parse(lastInvoice.InvoiceNumber.Substring(7));
                 if (lastArchiveNumber != null)
-                    increaseArchive = int.Parse(lastArchiveNumber.Substring(7));
+                    archiveCounter = int.Parse(lastArchiveNumber.Substring(7));
             }
             catch (Exception)
             {
@@ -175,19 +175,19 @@ namespace EllaLia
 
             // Each pass handles the text up to the next "</Invoice>" and then cuts it off, so the
             // loop ends once no closing tag is left.
-            while (s.IndexOf("</Invoice>") > 0)
+            while (content.IndexOf("</Invoice>") > 0)
             {
                 // The handler runs on the UI thread. DoEvents lets the counter labels repaint
                 // during a long run.
                 Application.DoEvents();
 
-                var build = s.Substring(0, s.IndexOf("</Invoice>") + "</Invoice>".Length);
+                var source = content.Substring(0, content.IndexOf("</Invoice>") + "</Invoice>".Length);
 
                 UBLInvoice invoice = null;
                 string old = null;
                 try
                 {
-                    invoice = serializer.DeserializeFromContent(build);
+                    invoice = serializer.DeserializeFromContent(source);
 
                     if (invoice.DespatchDocumentReferences != null && invoice.DespatchDocumentReferences.Any())
                     {
@@ -249,13 +249,13 @@ namespace EllaLia
                     }
                     else
                     {
-                        int col = 0;
+                        int amountNoteIndex = 0;
 
                         if(invoice.PricingExchangeRate != null && invoice.PricingExchangeRate.CalculationRate > 0)
                         {
                             if(!invoice.Notes.Any(x=>x != null && x.Contains("KUR")))
                             {
-                                col = 1;
+                                amountNoteIndex = 1;
                                 // The exchange-rate note is added only when no note already
                                 // mentions "KUR". It then sits at index 0, and the amount in words
                                 // follows at index 1.
@@ -263,7 +263,7 @@ namespace EllaLia
                             }
                         }
                         
-                        invoice.Notes.Insert(col, "YALNIZ : " + invoice.LegalMonetaryTotal.PayableAmount.Value.YaziyaCevir().Replace("TL", invoice.DocumentCurrencyCode.Name).Replace("Kr.", "Sent."));
+                        invoice.Notes.Insert(amountNoteIndex, "YALNIZ : " + invoice.LegalMonetaryTotal.PayableAmount.Value.YaziyaCevir().Replace("TL", invoice.DocumentCurrencyCode.Name).Replace("Kr.", "Sent."));
                     }
 
                     // Source number is kept for the mapping row and the error file, because
@@ -282,7 +282,7 @@ namespace EllaLia
                         // The next number is used, and the counter is raised once the invoice is
                         // written, so a failing invoice leaves no gap. For example, 41 gives
                         // "IRM2020000000042".
-                        invoice.ID = "IRM2020" + (increase + 1).ToString().PadLeft(9, '0');
+                        invoice.ID = "IRM2020" + (invoiceCounter + 1).ToString().PadLeft(9, '0');
 
                         if (invoice.AdditionalDocumentReferences == null)
                         {
@@ -316,19 +316,19 @@ namespace EllaLia
                             // Any line note containing "2019" clears that line's whole note list.
                             // The running foreach is unaffected because it still holds the
                             // original list.
-                            foreach(var resultNote in item.Note ?? new List<string>())
+                            foreach(var note in item.Note ?? new List<string>())
                             {
-                                if(resultNote.Contains("2019"))
+                                if(note.Contains("2019"))
                                 {
                                     item.Note = null;
                                 }
                             }
                         }
 
-                        var xmlSigned = serializer.SerializeFromUBLInvoice(invoice);
+                        var xml = serializer.SerializeFromUBLInvoice(invoice);
 
-                        File.WriteAllText(textBox2.Text + "\\Output\\Success\\" + invoice.ID + ".xml", xmlSigned);
-                        increase++;
+                        File.WriteAllText(textBox2.Text + "\\Output\\Success\\" + invoice.ID + ".xml", xml);
+                        invoiceCounter++;
 
                         countSuccess++;
 
@@ -376,7 +376,7 @@ namespace EllaLia
 
                         // Separate counter and prefix, raised the same way: 6 gives
                         // "IRA2020000000007".
-                        invoice.ID = "IRA2020" + (increaseArchive + 1).ToString().PadLeft(9, '0');
+                        invoice.ID = "IRA2020" + (archiveCounter + 1).ToString().PadLeft(9, '0');
                         
                         if (invoice.AdditionalDocumentReferences == null)
                         {
@@ -414,9 +414,9 @@ namespace EllaLia
 
                         foreach (var item in invoice.InvoiceLines)
                         {
-                            foreach (var resultNote in item.Note ?? new List<string>())
+                            foreach (var note in item.Note ?? new List<string>())
                             {
-                                if (resultNote.Contains("2019"))
+                                if (note.Contains("2019"))
                                 {
                                     item.Note = null;
                                 }
@@ -425,10 +425,10 @@ namespace EllaLia
 
                         countMukellefDegil++;
 
-                        var xmlSigned = serializer.SerializeFromUBLInvoice(invoice);
+                        var xml = serializer.SerializeFromUBLInvoice(invoice);
                         
-                        File.WriteAllText(textBox2.Text + "\\Output\\EArchive\\" + invoice.ID + ".xml", xmlSigned);
-                        increaseArchive++;
+                        File.WriteAllText(textBox2.Text + "\\Output\\EArchive\\" + invoice.ID + ".xml", xml);
+                        archiveCounter++;
                         labelEArchive.Text = "E-Arşiv  : " + countMukellefDegil.ToString();
 
                         context.Lists.Add(new List()
@@ -452,12 +452,12 @@ namespace EllaLia
                     // Named after the source invoice ID if deserialization succeeded, also when a new
                     // number was already given, as that number goes to the next invoice. If
                     // deserialization failed, a GUID is used.
-                    File.WriteAllText(textBox2.Text + "\\Output\\Error\\Hata\\" + ((invoice != null) ? (old ?? invoice.ID) : Guid.NewGuid().ToString()) + ".xml", build);
+                    File.WriteAllText(textBox2.Text + "\\Output\\Error\\Hata\\" + ((invoice != null) ? (old ?? invoice.ID) : Guid.NewGuid().ToString()) + ".xml", source);
                     error.Text = "Hatalı : " + countError.ToString();
                 }
 
                 // Moves past the handled invoice whether it succeeded or failed.
-                s = s.Substring(s.IndexOf("</Invoice>") + "</Invoice>".Length);
+                content = content.Substring(content.IndexOf("</Invoice>") + "</Invoice>".Length);
             }
 
             MessageBox.Show("Bitti");
