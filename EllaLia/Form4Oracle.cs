@@ -338,22 +338,21 @@ namespace EllaLia
             List<TorbeTecOracleJournal> oracleParsedList = rawExcel.Worksheet<TorbeTecOracleJournal>(0).ToList();
             // Only an Amount that is exactly the text "0" counts as a zero line. Values such as
             // "0.00" or "0,00" stay in the list.
-            List<TorbeTecOracleJournal> oracleExcludedList0 = oracleParsedList.Where(x => x.Amount == "0").ToList();
-            List<TorbeTecOracleJournal> oracleExcludedList1 = oracleParsedList.Where(x => x.DocumentNumber == null).ToList();
+            List<TorbeTecOracleJournal> oracleZeroAmountList = oracleParsedList.Where(x => x.Amount == "0").ToList();
 
             // Zero rows are found again through their source LineNumber, so this must run before
             // the renumbering below. If the sheet repeats a LineNumber, the first row with that
             // number is the one removed.
-            foreach (var item in oracleExcludedList0)
+            foreach (var item in oracleZeroAmountList)
             {
-                var iron = oracleParsedList.FirstOrDefault(x => x.LineNumber == item.LineNumber);
-                if (iron != null)
-                    oracleParsedList.Remove(iron);
+                var row = oracleParsedList.FirstOrDefault(x => x.LineNumber == item.LineNumber);
+                if (row != null)
+                    oracleParsedList.Remove(row);
             }
             // Takes LastEntryNumber from the EBook_Book row with the highest ID for AccountID
             // 10009 and BookType 1. FirstOrDefault gives 0 when no such row exists, so numbering
             // then starts at 1.
-            int LastEntryIdFromBook = globalDB.EBook_Book.Where(x => x.AccountID == 10009 && x.BookType == 1).OrderByDescending(x => x.ID).Take(1).Select(x => x.LastEntryNumber).FirstOrDefault();
+            int lastEntryNumberFromBook = globalDB.EBook_Book.Where(x => x.AccountID == 10009 && x.BookType == 1).OrderByDescending(x => x.ID).Take(1).Select(x => x.LastEntryNumber).FirstOrDefault();
 
 
             foreach (var item in oracleParsedList)
@@ -361,29 +360,28 @@ namespace EllaLia
                 // IndexOf rescans the list on every pass, so the loop grows quadratically with the
                 // row count. It also relies on each row being a separate object. LineNumber is
                 // rewritten 1-based without the gaps left by the removed zero rows.
-                var indexofOld = oracleParsedList.IndexOf(item);
-                item.LineNumber = (indexofOld + 1).ToString();
+                var index = oracleParsedList.IndexOf(item);
+                item.LineNumber = (index + 1).ToString();
 
-                var current = oracleParsedList[indexofOld];
                 // The comma is replaced before the leading-dot check, so ",5" becomes ".5" and
                 // then "0.5". A null Amount throws here and stops the whole run.
-                if (current.Amount.Contains(","))
+                if (item.Amount.Contains(","))
                 {
-                    current.Amount = current.Amount.Replace(",", ".");
+                    item.Amount = item.Amount.Replace(",", ".");
                 }
-                if (current.Amount.StartsWith("."))
+                if (item.Amount.StartsWith("."))
                 {
-                    current.Amount = "0" + current.Amount;
+                    item.Amount = "0" + item.Amount;
                 }
                 // DateTime.Parse uses the current culture and throws on an empty or unreadable
                 // EntryJournalDate, which aborts the run before any output is written. Later
                 // steps, including the grouping of manual entries, work on this dd.MM.yyyy text.
-                current.EntryJournalDate = DateTime.Parse(current.EntryJournalDate).ToString("dd.MM.yyyy");
+                item.EntryJournalDate = DateTime.Parse(item.EntryJournalDate).ToString("dd.MM.yyyy");
 
                 // DocumentDate is optional, so an empty value is kept as it is instead of being
                 // parsed.
-                if (!String.IsNullOrEmpty(current.DocumentDate)) {
-                    current.DocumentDate = DateTime.Parse(current.DocumentDate).ToString("dd.MM.yyyy");
+                if (!String.IsNullOrEmpty(item.DocumentDate)) {
+                    item.DocumentDate = DateTime.Parse(item.DocumentDate).ToString("dd.MM.yyyy");
                 }
                 
 
@@ -392,19 +390,19 @@ namespace EllaLia
                 // otherwise it takes the next number. The lines of one entry must therefore sit
                 // next to each other in the sheet. Example with a last book number of 120 and rows
                 // (A,7), (A,7), (B,7), (A,7): the counters are 121, 121, 122, 123.
-                if (indexofOld == 0)
+                if (index == 0)
                 {
-                    current.EntryNumberCounter = LastEntryIdFromBook + 1;
+                    item.EntryNumberCounter = lastEntryNumberFromBook + 1;
                 }
                 else { 
-                    var before = oracleParsedList[indexofOld - 1];
-                    if (before.DocumentNumber == current.DocumentNumber && before.EntryNumber == current.EntryNumber)
+                    var before = oracleParsedList[index - 1];
+                    if (before.DocumentNumber == item.DocumentNumber && before.EntryNumber == item.EntryNumber)
                     {
-                        current.EntryNumberCounter = before.EntryNumberCounter;
+                        item.EntryNumberCounter = before.EntryNumberCounter;
                     }
                     else
                     {
-                        current.EntryNumberCounter = before.EntryNumberCounter + 1;
+                        item.EntryNumberCounter = before.EntryNumberCounter + 1;
                     }
                 }
                 
@@ -412,8 +410,8 @@ namespace EllaLia
 
             // This runs after numbering, so clearing DocumentNumber here cannot merge or split
             // entries. Category must match exactly, including the short form "Tekrar Sınıfl".
-            var certainData = oracleParsedList.Where(x => x.Category == "Tekrar Sınıfl" || x.Category == "Tahakkuk").ToList();
-            foreach (var item in certainData)
+            var reclassificationsAndAccruals = oracleParsedList.Where(x => x.Category == "Tekrar Sınıfl" || x.Category == "Tahakkuk").ToList();
+            foreach (var item in reclassificationsAndAccruals)
             {
                 item.DocumentDate = null;
                 item.DocumentNumber = null;
@@ -432,8 +430,8 @@ namespace EllaLia
 
             // Purchase, return and sale invoices get the "invoice" type that the matching loop
             // below looks for.
-            var invoicesPuSa = oracleParsedList.Where(x => x.Category == "Satınalma Faturaları" || x.Category == "İade Faturaları" || x.Category == "Satış Faturaları" ).ToList();
-            foreach (var item in invoicesPuSa)
+            var invoices = oracleParsedList.Where(x => x.Category == "Satınalma Faturaları" || x.Category == "İade Faturaları" || x.Category == "Satış Faturaları" ).ToList();
+            foreach (var item in invoices)
             {
                 item.DocumentType = "invoice";
             }
@@ -460,9 +458,9 @@ namespace EllaLia
             // This runs after the bank tagging, so a correction whose comment contains "MASRAF
             // FORMU" ends up as an expense list even if it also touches account "102". Contains is
             // case-sensitive.
-            var manualsList = oracleParsedList.Where(x => x.Category == "Düzeltme").ToList();
+            var corrections = oracleParsedList.Where(x => x.Category == "Düzeltme").ToList();
             
-            foreach (var item in manualsList)
+            foreach (var item in corrections)
             {
                 if (item.EntryComment != null && item.EntryComment.Contains("MASRAF FORMU")) {
 
@@ -474,9 +472,9 @@ namespace EllaLia
             TorbeTecEntities localDB = new TorbeTecEntities();
             // All rows of Lists and all sale invoices for AccountID 10009 are loaded into memory
             // once, so the per-row lookups below run without further queries.
-            var localIncs = localDB.Lists.ToList();
+            var localInvoices = localDB.Lists.ToList();
 
-            var inbound = globalDB.EInvoice_SaleInvoice.Where(x => x.AccountID == 10009).Select(x => new { x.InvoiceNumber, x.UUID, x.IssueDate }).ToList();
+            var saleInvoices = globalDB.EInvoice_SaleInvoice.Where(x => x.AccountID == 10009).Select(x => new { x.InvoiceNumber, x.UUID, x.IssueDate }).ToList();
             var culture = System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
 
             foreach (var item in oracleParsedList)
@@ -515,7 +513,7 @@ namespace EllaLia
                 {
                     // Only rows tagged "invoice" earlier in this method are matched. The tagging
                     // has to stay ahead of this loop.
-                    var localInvoice = localIncs.FirstOrDefault(x => x.IronNumber == item.DocumentNumber);
+                    var localInvoice = localInvoices.FirstOrDefault(x => x.IronNumber == item.DocumentNumber);
                     if (localInvoice != null)
                     {
                         
@@ -529,11 +527,10 @@ namespace EllaLia
                             item.DocumentNumber = localInvoice.BRIRAVANNumber;
                             item.DocumentType = "invoice";
                             item.DocumentTypeDescription = string.Empty;
-                            item.DocumentDate = inbound.FirstOrDefault(x => x.UUID == localInvoice.UUID).IssueDate.ToString("dd.MM.yyyy");
+                            item.DocumentDate = saleInvoices.FirstOrDefault(x => x.UUID == localInvoice.UUID).IssueDate.ToString("dd.MM.yyyy");
                         }
                         catch (Exception)
                         {
-                           var faildInvoice = localIncs.Where(x => x.IronNumber == item.DocumentNumber).ToList();
                             continue;
                         }
                     }
@@ -554,11 +551,11 @@ namespace EllaLia
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            OpenFileDialog exc = new OpenFileDialog();
-            exc.ShowDialog();
+            OpenFileDialog fileDialog = new OpenFileDialog();
+            fileDialog.ShowDialog();
 
 
-            textBox1.Text = exc.FileName;
+            textBox1.Text = fileDialog.FileName;
         }
 
         /// <summary>
@@ -661,35 +658,33 @@ namespace EllaLia
         {
             ExcelQueryFactory rawExcel = new ExcelQueryFactory(this.textBox1.Text);
             List<IronTempOutput> oracleList = rawExcel.Worksheet<IronTempOutput>(0).ToList();
-            BRIRAVANGlobalEntities globalDB = new BRIRAVANGlobalEntities();
 
             // No book value is read here, so numbering always starts at 1.
-            int LastEntryIdFromBook =  0;
+            int lastEntryNumberFromBook =  0;
 
 
             foreach (var item in oracleList)
             {
-                var current = oracleList[oracleList.IndexOf(item)];
-                var indexofOld = oracleList.IndexOf(item);
+                var index = oracleList.IndexOf(item);
 
-                if (indexofOld == 0)
+                if (index == 0)
                 {
-                    current.EntryNumberCounter = LastEntryIdFromBook + 1;
+                    item.EntryNumberCounter = lastEntryNumberFromBook + 1;
                 }
                 else
                 {
-                    var before = oracleList[indexofOld - 1];
-                    if (before.DocumentNumber == current.DocumentNumber && before.EntryNumber == current.EntryNumber)
+                    var before = oracleList[index - 1];
+                    if (before.DocumentNumber == item.DocumentNumber && before.EntryNumber == item.EntryNumber)
                     {
-                        current.EntryNumberCounter = before.EntryNumberCounter;
+                        item.EntryNumberCounter = before.EntryNumberCounter;
                     }
                     else
                     {
-                        current.EntryNumberCounter = before.EntryNumberCounter + 1;
+                        item.EntryNumberCounter = before.EntryNumberCounter + 1;
                     }
                 }
 
-                current.Amount = current.Amount.Replace(",", ".");
+                item.Amount = item.Amount.Replace(",", ".");
 
             }
 
