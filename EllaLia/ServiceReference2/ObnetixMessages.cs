@@ -1,6 +1,6 @@
 namespace EllaLia.ServiceReference2 {
 
-    // The contract's message and data classes. No job calls ObnetixServiceSoap, so they are left empty.
+    // The contract's message and data classes. Nothing calls ObnetixServiceSoap, so they are left empty.
     public partial class CheckInvoiceStateRequest { }
     public partial class CheckInvoiceStateResponse { }
     public partial class SendInvoiceDataRequest { }
